@@ -1,0 +1,46 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using CWApiClient = WelvoTo.VelriRen.Client.Common.ApiClient;
+
+namespace WelvoTo.VelriRen.Client.Common.Model
+{
+    /// <summary>
+    /// SLAReference
+    /// </summary>
+    public class SLAReference
+    {
+        
+        /// <summary>
+        /// Id
+        /// </summary>
+        [JsonProperty(PropertyName = "id")]
+        public int? Id { get; set; }
+        /// <summary>
+        /// Name
+        /// </summary>
+        [JsonProperty(PropertyName = "name")]
+        public string Name { get; set; }
+        
+        /// <summary>
+        /// Info
+        /// </summary>
+        [JsonProperty(PropertyName = "_info")]
+        public Metadata Info { get; set; }
+    
+        /// <summary>
+        /// Serializes this object to a JSON string
+        /// </summary>
+        /// <returns>JSON string representation of this object</returns>
+        public string ToJson()
+        {
+            // Fresh settings each call keep these converters local. NullValueHandling.Ignore drops
+            // an unset Id, Name or Info rather than writing null.
+            JsonSerializerSettings settings = new JsonSerializerSettings {Formatting = Formatting.Indented, NullValueHandling = NullValueHandling.Ignore};
+            // Any enum under Info is written as its name.
+            settings.Converters.Add(new StringEnumConverter());
+            // Dates under Info use CWApiClient.DateFormat.
+            settings.Converters.Add(new IsoDateTimeConverter() {DateTimeFormat = CWApiClient.DateFormat});
+            return JsonConvert.SerializeObject(this, settings);
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using CWApiClient = WelvoTo.VelriRen.Client.Common.ApiClient;
+
+namespace WelvoTo.VelriRen.Client.Common.Model
+{
+    /// <summary>
+    /// ServiceSubTypeReference
+    /// </summary>
+    public class ServiceSubTypeReference
+    {
+        
+        /// <summary>
+        /// Id
+        /// </summary>
+        [JsonProperty(PropertyName = "id")]
+        public int? Id { get; set; }
+        /// <summary>
+        /// Name
+        /// </summary>
+        [JsonProperty(PropertyName = "name")]
+        public string Name { get; set; }
+        
+        /// <summary>
+        /// Info
+        /// </summary>
+        [JsonProperty(PropertyName = "_info")]
+        public Metadata Info { get; set; }
+    
+        /// <summary>
+        /// Serializes this object to a JSON string
+        /// </summary>
+        /// <returns>JSON string representation of this object</returns>
+        public string ToJson()
+        {
+            // Output is indented and null properties are dropped, so an instance with only Name
+            // set gives just a "name" key.
+            JsonSerializerSettings settings = new JsonSerializerSettings {Formatting = Formatting.Indented, NullValueHandling = NullValueHandling.Ignore};
+            // Enum values, for instance under Info, become names rather than numbers.
+            settings.Converters.Add(new StringEnumConverter());
+            // Dates use CWApiClient.DateFormat.
+            settings.Converters.Add(new IsoDateTimeConverter() {DateTimeFormat = CWApiClient.DateFormat});
+            return JsonConvert.SerializeObject(this, settings);
+        }
+    }
+}

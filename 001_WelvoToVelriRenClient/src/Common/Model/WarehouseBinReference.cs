@@ -1,0 +1,44 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+namespace WelvoTo.VelriRen.Client.Common.Model
+{
+    /// <summary>
+    /// Reference record that points at a warehouse bin by id and name, as it appears nested inside
+    /// other records.
+    /// </summary>
+    public class WarehouseBinReference 
+    {
+        [JsonProperty("id")]
+        public int? Id { get; set; }
+
+        [JsonProperty("name")]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Serialized under the "_info" key; null values are left out by ToJson, so an unset Info
+        /// adds no key.
+        /// </summary>
+        [JsonProperty("_info")]
+        public Metadata Info { get; set; }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string ToJson()
+        {
+            // Indented output with nulls dropped, so a reference with only Id set serializes to
+            // just the "id" key.
+            var serializerSettings = new JsonSerializerSettings()
+            {
+                Formatting = Formatting.Indented,
+                NullValueHandling = NullValueHandling.Ignore
+            };
+            // Enums are written by name rather than by number, and dates use the client's shared
+            // format.
+            serializerSettings.Converters.Add(new StringEnumConverter());
+            serializerSettings.Converters.Add(new IsoDateTimeConverter { DateTimeFormat = ApiClient.DateFormat });
+            return JsonConvert.SerializeObject(this, serializerSettings);
+        }
+    }
+}

@@ -1,0 +1,128 @@
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace WelvoTo.VelriRen.Client.Company.Model {
+    /// <summary>
+    /// One question with its answer on a configuration item. NumberOfDecimals is a short here,
+    /// holding -32768 to 32767, while ConfigurationTypeQuestion uses int for the same key.
+    /// </summary>
+    public class ConfigurationQuestion { 
+        /// <summary>
+        /// Gets or Sets _AnswerId
+        /// </summary>
+        [JsonProperty ("answerId")]
+        public int? AnswerId { get; set;}
+
+        /// <summary>
+        /// Gets or Sets _QuestionId
+        /// </summary>
+        [JsonProperty ("questionId")]
+        public int? QuestionId { get; set;}
+
+        /// <summary>
+        /// Gets or Sets _Question
+        /// </summary>
+        [JsonProperty ("question")]
+        public string Question { get; set;}
+
+        /// <summary>
+        /// Gets or Sets _Answer
+        /// </summary>
+        [JsonProperty ("answer")]
+        public string Answer { get; set;}
+
+        /// <summary>
+        /// Gets or Sets _SequenceNumber
+        /// </summary>
+        [JsonProperty ("sequenceNumber")]
+        public double? SequenceNumber { get; set;}
+
+        /// <summary>
+        /// Gets or Sets _NumberOfDecimals
+        /// </summary>
+        [JsonProperty ("numberOfDecimals")]
+        public short? NumberOfDecimals { get; set;}
+
+        /// <summary>
+        /// Gets or Sets _FieldType
+        /// </summary>
+        [JsonProperty ("fieldType")]
+        public FieldTypeEnum? FieldType { get; set;}
+        /// <summary>
+        /// Gets or Sets _RequiredFlag
+        /// </summary>
+        [JsonProperty ("requiredFlag")]
+        public bool? RequiredFlag { get; set;}
+
+        /// <summary>
+        /// Writes the question as indented JSON, leaving out null properties.
+        /// </summary>
+        public string ToJson() {
+            var settings = new JsonSerializerSettings {
+                Formatting = Formatting.Indented,
+                NullValueHandling = NullValueHandling.Ignore,
+            };
+            // FieldType is written as its C# member name, e.g. IPAddress or TextArea, exactly as
+            // spelled in FieldTypeEnum. Renaming a member changes the text sent.
+            settings.Converters.Add (new StringEnumConverter ());
+            // This class has no DateTime property, so this converter changes nothing in its
+            // output.
+            settings.Converters.Add (new IsoDateTimeConverter () { DateTimeFormat = ApiClient.DateFormat });
+
+            var json = JsonConvert.SerializeObject(this, settings);
+
+            return json;
+        }
+
+        /// <summary>
+        /// Gets or Sets FieldType
+        /// </summary>
+        public enum FieldTypeEnum {
+            /// <summary>
+            /// Enum TextEnum for text
+            /// </summary>
+            Text,
+            /// <summary>
+            /// Enum ButtonEnum for button
+            /// </summary>
+            Button,
+            /// <summary>
+            /// Enum CurrencyEnum for currency
+            /// </summary>
+            Currency,
+            /// <summary>
+            /// Enum DateEnum for date
+            /// </summary>
+            Date,
+            /// <summary>
+            /// Enum HyperlinkEnum for hyperlink
+            /// </summary>
+            Hyperlink,
+            /// <summary>
+            /// Enum IPAddressEnum for ip_address
+            /// </summary>
+            IPAddress,
+            /// <summary>
+            /// Enum CheckboxEnum for checkbox
+            /// </summary>
+            Checkbox,
+            /// <summary>
+            /// Enum NumberEnum for number
+            /// </summary>
+            Number,
+            /// <summary>
+            /// Enum PercentEnum for percent
+            /// </summary>
+            Percent,
+            /// <summary>
+            /// Enum TextAreaEnum for text_area
+            /// </summary>
+            TextArea,
+            /// <summary>
+            /// Enum PasswordEnum for password
+            /// </summary>
+            Password        }
+   
+    }
+}
