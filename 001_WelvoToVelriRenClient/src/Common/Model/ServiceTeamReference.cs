@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using CWApiClient = WelvoTo.VelriRen.Client.Common.ApiClient;
+using CWApiClient = WelvoTo.VelriRen.Client.ApiClient;
 
 namespace WelvoTo.VelriRen.Client.Common.Model
 {

@@ -1,5 +1,4 @@
 using System;
-using WelvoTo.VelriRen.Client.Company.Client;
 using WelvoTo.VelriRen.Client.Company.Model;
 using System.Collections.Generic;
 using System.Threading.Tasks;

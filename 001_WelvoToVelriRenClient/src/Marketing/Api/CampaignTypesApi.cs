@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using WelvoTo.VelriRen.Client.Common;
-using WelvoTo.VelriRen.Client.Common.Client;
 using WelvoTo.VelriRen.Client.Common.Model;
-using WelvoTo.VelriRen.Client.Marketing.Client;
 using WelvoTo.VelriRen.Client.Marketing.Model;
 
 namespace WelvoTo.VelriRen.Client.Marketing.Api

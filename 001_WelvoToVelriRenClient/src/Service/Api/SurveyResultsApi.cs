@@ -1,5 +1,4 @@
 using System;
-using WelvoTo.VelriRen.Client.Service.Client;
 using WelvoTo.VelriRen.Client.Service.Model;
 using WelvoTo.VelriRen.Client.Common.Model;
 
@@ -30,7 +29,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// Lists the results of one survey. Filter, sort and paging strings pass through unchanged,
         /// and the server interprets them.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> GetResultsAsync(int? id, string conditions=null, string orderBy=null, string childconditions=null, string customfieldconditions=null, int? page=null, int? pageSize=null)
+        public async System.Threading.Tasks.Task<Response> GetResultsAsync(int? id, string conditions=null, string orderBy=null, string childconditions=null, string customfieldconditions=null, int? page=null, int? pageSize=null)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -78,7 +77,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// <summary>
         /// Adds a result to a survey. The result object becomes the request body.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> CreateResultAsync(int? id, SurveyResult surveyResult)
+        public async System.Threading.Tasks.Task<Response> CreateResultAsync(int? id, SurveyResult surveyResult)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -125,7 +124,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// Counts the results of one survey. Only conditions is accepted, because paging and
         /// ordering mean nothing for a count.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> GetResultsCountAsync(int? id, string conditions=null)
+        public async System.Threading.Tasks.Task<Response> GetResultsCountAsync(int? id, string conditions=null)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -154,7 +153,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// Reads one result. Both ids are checked, and any that are missing are named together in
         /// one error.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> GetResultByIdAsync(int? id, int? resultId)
+        public async System.Threading.Tasks.Task<Response> GetResultByIdAsync(int? id, int? resultId)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -184,7 +183,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// Replaces a whole result with PUT. Like create, it needs TicketId, which keeps the two
         /// write paths consistent.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> ReplaceResultByIdAsync(int? id, int? resultId, SurveyResult surveyResult)
+        public async System.Threading.Tasks.Task<Response> ReplaceResultByIdAsync(int? id, int? resultId, SurveyResult surveyResult)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -224,7 +223,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// <summary>
         /// Deletes one result. It sends no body and no query.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> DeleteResultByIdAsync(int? id, int? resultId)
+        public async System.Threading.Tasks.Task<Response> DeleteResultByIdAsync(int? id, int? resultId)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -254,7 +253,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// Partial update with PATCH. The list of patch operations is sent as the body. An empty
         /// list passes the null check and is still sent.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> UpdateResultByIdAsync(int? id, int? resultId, System.Collections.Generic.IList<PatchOperation> operations)
+        public async System.Threading.Tasks.Task<Response> UpdateResultByIdAsync(int? id, int? resultId, System.Collections.Generic.IList<PatchOperation> operations)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();

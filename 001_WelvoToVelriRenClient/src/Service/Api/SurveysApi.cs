@@ -1,5 +1,4 @@
 using System;
-using WelvoTo.VelriRen.Client.Service.Client;
 using WelvoTo.VelriRen.Client.Service.Model;
 using WelvoTo.VelriRen.Client.Common.Model;
 
@@ -22,7 +21,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// Lists surveys. Because no id is needed, there is no required-parameter check, and the
         /// call always sends a request.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> GetSurveysAsync(string conditions=null, string orderBy=null, string childconditions=null, string customfieldconditions=null, int? page=null, int? pageSize=null)
+        public async System.Threading.Tasks.Task<Response> GetSurveysAsync(string conditions=null, string orderBy=null, string childconditions=null, string customfieldconditions=null, int? page=null, int? pageSize=null)
         {
             // create path and map variables
             var path = "/service/surveys";
@@ -50,7 +49,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// <summary>
         /// Creates a survey from the given model. Name is the one field required before sending.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> CreateSurveyAsync(Survey survey)
+        public async System.Threading.Tasks.Task<Response> CreateSurveyAsync(Survey survey)
         {
             // verify the required parameter 'survey' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -89,7 +88,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// Counts surveys matching conditions. A null conditions adds no key, so the count covers
         /// all surveys.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> GetSurveysCountAsync(string conditions=null)
+        public async System.Threading.Tasks.Task<Response> GetSurveysCountAsync(string conditions=null)
         {
             // create path and map variables
             var path = "/service/surveys/count";
@@ -110,7 +109,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// <summary>
         /// Reads one survey. A null id is rejected locally with status 400.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> GetSurveyByIdAsync(int? id)
+        public async System.Threading.Tasks.Task<Response> GetSurveyByIdAsync(int? id)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -137,7 +136,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// Replaces a survey with PUT. The same Name requirement as create applies, so an
         /// incomplete full replacement is stopped before sending.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> ReplaceSurveyByIdAsync(int? id, Survey survey)
+        public async System.Threading.Tasks.Task<Response> ReplaceSurveyByIdAsync(int? id, Survey survey)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -175,7 +174,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// Deletes a survey. This client sends no body, and it does nothing here to remove the
         /// survey's results first.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> DeleteSurveyByIdAsync(int? id)
+        public async System.Threading.Tasks.Task<Response> DeleteSurveyByIdAsync(int? id)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -202,7 +201,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// PATCH with a list of operations. Unlike replace, Name is not required, since only the
         /// listed fields change.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> UpdateSurveyByIdAsync(int? id, System.Collections.Generic.IList<PatchOperation> operations)
+        public async System.Threading.Tasks.Task<Response> UpdateSurveyByIdAsync(int? id, System.Collections.Generic.IList<PatchOperation> operations)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();

@@ -1,5 +1,4 @@
 using System;
-using WelvoTo.VelriRen.Client.Service.Client;
 using WelvoTo.VelriRen.Client.Service.Model;
 using WelvoTo.VelriRen.Client.Common.Model;
 
@@ -21,7 +20,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// Lists the notes on one ticket, with the same optional filter and paging keys as the
         /// other list calls.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> GetNotesAsync(int? id, string conditions=null, string orderBy=null, string childconditions=null, string customfieldconditions=null, int? page=null, int? pageSize=null)
+        public async System.Threading.Tasks.Task<Response> GetNotesAsync(int? id, string conditions=null, string orderBy=null, string childconditions=null, string customfieldconditions=null, int? page=null, int? pageSize=null)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -58,7 +57,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// Adds a note to a ticket. Unlike survey results, no model field is checked on the client,
         /// so any non-null note is sent as is.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> CreateNoteAsync(int? id, ServiceNote serviceNote)
+        public async System.Threading.Tasks.Task<Response> CreateNoteAsync(int? id, ServiceNote serviceNote)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -90,7 +89,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// <summary>
         /// Counts the notes on one ticket. Only conditions is forwarded.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> GetNotesCountAsync(int? id, string conditions=null)
+        public async System.Threading.Tasks.Task<Response> GetNotesCountAsync(int? id, string conditions=null)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -118,7 +117,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// <summary>
         /// Reads one note. noteId is placed in the path after the ticket id.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> GetNoteByIdAsync(int? id, int? noteId)
+        public async System.Threading.Tasks.Task<Response> GetNoteByIdAsync(int? id, int? noteId)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -148,7 +147,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// Replaces a note with PUT. Only the three arguments are checked for null; no field of the
         /// note is.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> ReplaceNoteByIdAsync(int? id, int? noteId, ServiceNote serviceNote)
+        public async System.Threading.Tasks.Task<Response> ReplaceNoteByIdAsync(int? id, int? noteId, ServiceNote serviceNote)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -181,7 +180,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// <summary>
         /// Deletes one note. It sends no query and no body.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> DeleteNoteByIdAsync(int? id, int? noteId)
+        public async System.Threading.Tasks.Task<Response> DeleteNoteByIdAsync(int? id, int? noteId)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();
@@ -211,7 +210,7 @@ namespace WelvoTo.VelriRen.Client.Service.Api
         /// Partial update of a note. The operations list is the body, and an empty list is still
         /// sent.
         /// </summary>
-        public async System.Threading.Tasks.Task<WelvoTo.VelriRen.Client.Service.Client.Response> UpdateNoteByIdAsync(int? id, int? noteId, System.Collections.Generic.IList<PatchOperation> operations)
+        public async System.Threading.Tasks.Task<Response> UpdateNoteByIdAsync(int? id, int? noteId, System.Collections.Generic.IList<PatchOperation> operations)
         {
             // verify the required parameter 'id' is set
             System.Collections.Generic.List<string> required = new System.Collections.Generic.List<string>();

@@ -1,0 +1,20 @@
+using Newtonsoft.Json;
+
+namespace WelvoTo.VelriRen.Client.Common.Model
+{
+    /// <summary>
+    /// Reference record that points at a note type by id and name, as it appears nested inside
+    /// other records.
+    /// </summary>
+    public class NoteTypeReference
+    {
+        [JsonProperty("id")]
+        public int? Id { get; set; }
+
+        [JsonProperty("name")]
+        public string Name { get; set; }
+
+        [JsonProperty("_info")]
+        public Metadata Info { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using Newtonsoft.Json;
+using WelvoTo.VelriRen.Client.Common.Model;
+
+namespace WelvoTo.VelriRen.Client.Company.Model
+{
+    /// <summary>
+    /// A site of a company.
+    /// </summary>
+    public class CompanySite
+    {
+        [JsonProperty("id")]
+        public int? Id { get; set; }
+
+        [JsonProperty("_info")]
+        public Metadata Info { get; set; }
+    }
+}

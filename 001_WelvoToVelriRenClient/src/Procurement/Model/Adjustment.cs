@@ -1,0 +1,17 @@
+using Newtonsoft.Json;
+using WelvoTo.VelriRen.Client.Common.Model;
+
+namespace WelvoTo.VelriRen.Client.Procurement.Model
+{
+    /// <summary>
+    /// An inventory adjustment.
+    /// </summary>
+    public class Adjustment
+    {
+        [JsonProperty("id")]
+        public int? Id { get; set; }
+
+        [JsonProperty("_info")]
+        public Metadata Info { get; set; }
+    }
+}
