@@ -14,6 +14,9 @@ namespace WelvoTo.VelriRen.Client.Service.Model
         [JsonProperty("summary")]
         public string Summary { get; set; }
 
+        [JsonProperty("initialDescription")]
+        public string InitialDescription { get; set; }
+
         [JsonProperty("company")]
         public CompanyReference Company { get; set; }
 
