@@ -1,0 +1,53 @@
+using WelvoTo.VelriRen.Client.Common.Model;
+using WelvoTo.VelriRen.Client.Company.Api;
+using WelvoTo.VelriRen.Client.Company.Model;
+using WelvoTo.VelriRen.Client.Finance.Api;
+using WelvoTo.VelriRen.Client.Finance.Model;
+using Xunit;
+
+namespace Tests
+{
+    public class CompanyFinanceApiTests : StandInTest
+    {
+        [Fact]
+        public void CompanyTypeQuestionGoesThroughItsRecordJob()
+        {
+            var questions = new ConfigurationTypeQuestionsApi(Client);
+            RecordJob("question",
+                () => questions.CreateQuestion(4, new ConfigurationTypeQuestion { Question = "Serial number?" }),
+                id => questions.GetQuestionById(4, id),
+                () => questions.GetQuestionsCount(4, "question = \"Serial number?\""),
+                () => questions.GetQuestions(4, "question = \"Serial number?\"", page: 1, pageSize: 5),
+                id => questions.ReplaceQuestionById(4, id, new ConfigurationTypeQuestion { Question = "replaced" }),
+                (id, operations) => questions.UpdateQuestionById(4, id, operations),
+                id => questions.DeleteQuestionById(4, id));
+        }
+
+        [Fact]
+        public void FinanceTaxCodeXRefGoesThroughItsRecordJob()
+        {
+            var refs = new TaxCodeXRefsApi(Client);
+            RecordJob("description",
+                () => refs.CreateRef(6, new TaxCodeXRef { Description = "State tax" }),
+                id => refs.GetRefById(6, id),
+                () => refs.GetRefsCount(6, "description = \"State tax\""),
+                () => refs.GetRefs(6, "description = \"State tax\"", page: 1, pageSize: 5),
+                id => refs.ReplaceRefById(6, id, new TaxCodeXRef { Description = "replaced" }),
+                (id, operations) => refs.UpdateRefById(6, id, operations),
+                id => refs.DeleteRefById(6, id));
+        }
+
+        [Fact]
+        public void AgreementLinksAConfigurationByReference()
+        {
+            var agreements = new AgreementsApi(Client);
+            RecordJob(null,
+                () => agreements.CreateConfiguration(8, new ConfigurationReference { Id = 12, Name = "Router" }),
+                id => agreements.GetConfigurationById(8, id),
+                () => agreements.GetConfigurationsCount(8),
+                () => agreements.GetConfigurations(8, 1, 5),
+                null, null,
+                id => agreements.DeleteConfigurationById(8, id));
+        }
+    }
+}
