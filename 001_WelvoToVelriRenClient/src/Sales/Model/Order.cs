@@ -11,6 +11,15 @@ namespace WelvoTo.VelriRen.Client.Sales.Model
         [JsonProperty("id")]
         public int? Id { get; set; }
 
+        [JsonProperty("warehouse")]
+        public WarehouseReference Warehouse { get; set; }
+
+        [JsonProperty("locationId")]
+        public int? LocationId { get; set; }
+
+        [JsonProperty("company")]
+        public CompanyReference Company { get; set; }
+
         [JsonProperty("_info")]
         public Metadata Info { get; set; }
     }
