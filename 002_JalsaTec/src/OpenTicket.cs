@@ -43,13 +43,15 @@ namespace JalsaTec {
         }
 
         private void SubmitButton_Click(object sender, EventArgs e) {
-            var settings = ConfigurationManager.AppSettings;
-            var apiClient = new ApiClient(settings["VelriRenUrl"], settings["VelriRenUsername"], settings["VelriRenPassword"]);
+            // Read from the file that UpgradeConfig writes: Mono's ConfigurationManager.AppSettings
+            // keeps serving the values it read first, even after RefreshSection.
+            var settings = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings;
+            var apiClient = new ApiClient(settings["VelriRenUrl"].Value, settings["VelriRenUsername"].Value, settings["VelriRenPassword"].Value);
             var ticket = new Ticket {
                 // An empty box is no summary: the client then names it as missing.
                 Summary = summaryTextBox.Text.Length == 0 ? null : summaryTextBox.Text,
                 InitialDescription = descriptionTextBox.Text + Environment.NewLine + qb_tools.getComputerInfo(),
-                Company = new CompanyReference { Identifier = settings["CompanyIdentifier"] }
+                Company = new CompanyReference { Identifier = settings["CompanyIdentifier"].Value }
             };
             try {
                 // The client's calls run on the thread pool: awaited here, their continuations would
