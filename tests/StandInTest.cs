@@ -34,7 +34,7 @@ namespace Tests
             Client = new ApiClient(Url, Username, Password);
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             _server.Dispose();
         }

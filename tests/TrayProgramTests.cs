@@ -15,21 +15,64 @@ namespace Tests
     /// </summary>
     public class TrayProgramTests : StandInTest
     {
-        private static readonly string Share = "/" + Environment.UserDomainName + "/NETLOGON";
+        private static readonly string HostFolder = "/" + Environment.UserDomainName;
+        private static readonly string Share = HostFolder + "/NETLOGON";
+        private static readonly string ShareConfig = Share + "/JalsaTec.exe.config";
+        private static readonly string Psr = Environment.SystemDirectory + @"\psr.exe";
+        private readonly KeptFile _share = new KeptFile(ShareConfig);
+        private readonly KeptFile _localConfig = new KeptFile(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
 
         public TrayProgramTests()
         {
             MergeShareSettings("VelriRenUrl", Url, "VelriRenUsername", Username, "VelriRenPassword", Password, "CompanyIdentifier", "Tordelor");
         }
 
+        public override void Dispose()
+        {
+            base.Dispose();
+            _share.Dispose();
+            _localConfig.Dispose();
+        }
+
+        /// <summary>
+        /// Moves a file that the machine already has aside while a test runs, leaving a copy in its
+        /// place, and puts the original back after; a file that was not there is removed.
+        /// </summary>
+        private sealed class KeptFile : IDisposable
+        {
+            private readonly string _path;
+
+            public KeptFile(string path)
+            {
+                _path = path;
+                if (!File.Exists(path)) return;
+                File.Move(path, path + ".kept");
+                File.Copy(path + ".kept", path);
+            }
+
+            public void Dispose()
+            {
+                File.Delete(_path);
+                if (File.Exists(_path + ".kept")) File.Move(_path + ".kept", _path);
+            }
+        }
+
+        /// <summary>
+        /// Writes the share's file, merges it, and removes the file and any folder made for it.
+        /// </summary>
         private static void MergeShareSettings(params string[] keysAndValues)
         {
+            var madeFolder = !Directory.Exists(HostFolder) ? HostFolder : !Directory.Exists(Share) ? Share : null;
             Directory.CreateDirectory(Share);
             var adds = string.Concat(Enumerable.Range(0, keysAndValues.Length / 2)
                 .Select(i => "<add key=\"" + keysAndValues[2 * i] + "\" value=\"" + keysAndValues[2 * i + 1] + "\" />"));
-            File.WriteAllText(Share + "/JalsaTec.exe.config", "<configuration><appSettings>" + adds + "</appSettings></configuration>");
+            File.WriteAllText(ShareConfig, "<configuration><appSettings>" + adds + "</appSettings></configuration>");
             try { Assert.True(QuickBarTools.UpgradeConfig()); }
-            finally { Directory.Delete("/" + Environment.UserDomainName, true); }
+            finally
+            {
+                File.Delete(ShareConfig);
+                if (madeFolder != null) Directory.Delete(madeFolder, true);
+            }
         }
 
         private static OpenTicket SubmitTicket(string summary, string description)
@@ -100,8 +143,11 @@ namespace Tests
         [Fact]
         public void ProblemRecorderIsNotStartedWithoutPsr()
         {
-            Assert.False(File.Exists(Environment.SystemDirectory + @"\psr.exe"));
-            Assert.False(new QuickBarTools().runProblemStepRecorder());
+            using (new KeptFile(Psr))
+            {
+                File.Delete(Psr);
+                Assert.False(new QuickBarTools().runProblemStepRecorder());
+            }
         }
     }
 }
