@@ -1,5 +1,6 @@
 using System;
 using System.Net.Http;
+using System.Runtime.Serialization;
 using WelvoTo.VelriRen.Client.Common.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -9,9 +10,10 @@ namespace WelvoTo.VelriRen.Client.Finance.Model
     /// <summary>
     /// Finance agreement type as exchanged with the service. Every value property is nullable, so a
     /// field left unset is dropped from ToJson output rather than sent as a default such as 0 or
-    /// false. The nested enums are written by name, so renaming a member changes the JSON text,
-    /// while reordering them does not. Several enums here (BillTime, BillExpenses, BillProducts)
-    /// share member names but are separate types and cannot be assigned to one another.
+    /// false. The nested enums are written by their EnumMember value where one is set, otherwise by
+    /// name, so renaming a member without one changes the JSON text, while reordering them does
+    /// not. Several enums here (BillTime, BillExpenses, BillProducts) share member names but are
+    /// separate types and cannot be assigned to one another.
     /// </summary>
     public class AgreementType
     {
@@ -150,41 +152,49 @@ namespace WelvoTo.VelriRen.Client.Finance.Model
             /// <summary>
             /// Enum Contract2Weeks for value: Contract 2 Weeks
             /// </summary>
+            [EnumMember(Value = "Contract 2 Weeks")]
             Contract2Weeks = 0,
 
             /// <summary>
             /// Enum Contract4Weeks for value: Contract 4 Weeks
             /// </summary>
+            [EnumMember(Value = "Contract 4 Weeks")]
             Contract4Weeks = 1,
 
             /// <summary>
             /// Enum ContractYear for value: Contract Year
             /// </summary>
+            [EnumMember(Value = "Contract Year")]
             ContractYear = 2,
 
             /// <summary>
             /// Enum CalendarMonth for value: Calendar Month
             /// </summary>
+            [EnumMember(Value = "Calendar Month")]
             CalendarMonth = 3,
 
             /// <summary>
             /// Enum CalendarQuarter for value: Calendar Quarter
             /// </summary>
+            [EnumMember(Value = "Calendar Quarter")]
             CalendarQuarter = 4,
 
             /// <summary>
             /// Enum CalendarWeek for value: Calendar Week
             /// </summary>
+            [EnumMember(Value = "Calendar Week")]
             CalendarWeek = 5,
 
             /// <summary>
             /// Enum ContractQuarter for value: Contract Quarter
             /// </summary>
+            [EnumMember(Value = "Contract Quarter")]
             ContractQuarter = 6,
 
             /// <summary>
             /// Enum CalendarYear for value: Calendar Year
             /// </summary>
+            [EnumMember(Value = "Calendar Year")]
             CalendarYear = 7
         }
 
@@ -359,11 +369,13 @@ namespace WelvoTo.VelriRen.Client.Finance.Model
             /// <summary>
             /// Enum CalendarYear for value: Calendar Year
             /// </summary>
+            [EnumMember(Value = "Calendar Year")]
             CalendarYear = 0,
 
             /// <summary>
             /// Enum ContractYear for value: Contract Year
             /// </summary>
+            [EnumMember(Value = "Contract Year")]
             ContractYear = 1
         }
 
@@ -448,16 +460,19 @@ namespace WelvoTo.VelriRen.Client.Finance.Model
             /// <summary>
             /// Enum DoNotBill for value: Do_Not_Bill
             /// </summary>
+            [EnumMember(Value = "Do_Not_Bill")]
             DoNotBill = 1,
 
             /// <summary>
             /// Enum NoCharge for value: No_Charge
             /// </summary>
+            [EnumMember(Value = "No_Charge")]
             NoCharge = 2,
 
             /// <summary>
             /// Enum NoDefault for value: No_Default
             /// </summary>
+            [EnumMember(Value = "No_Default")]
             NoDefault = 3
         }
 
@@ -482,16 +497,19 @@ namespace WelvoTo.VelriRen.Client.Finance.Model
             /// <summary>
             /// Enum DoNotBill for value: Do_Not_Bill
             /// </summary>
+            [EnumMember(Value = "Do_Not_Bill")]
             DoNotBill = 1,
 
             /// <summary>
             /// Enum NoCharge for value: No_Charge
             /// </summary>
+            [EnumMember(Value = "No_Charge")]
             NoCharge = 2,
 
             /// <summary>
             /// Enum NoDefault for value: No_Default
             /// </summary>
+            [EnumMember(Value = "No_Default")]
             NoDefault = 3
         }
 
@@ -516,16 +534,19 @@ namespace WelvoTo.VelriRen.Client.Finance.Model
             /// <summary>
             /// Enum DoNotBill for value: Do_Not_Bill
             /// </summary>
+            [EnumMember(Value = "Do_Not_Bill")]
             DoNotBill = 1,
 
             /// <summary>
             /// Enum NoCharge for value: No_Charge
             /// </summary>
+            [EnumMember(Value = "No_Charge")]
             NoCharge = 2,
 
             /// <summary>
             /// Enum NoDefault for value: No_Default
             /// </summary>
+            [EnumMember(Value = "No_Default")]
             NoDefault = 3
         }
 
@@ -585,9 +606,9 @@ namespace WelvoTo.VelriRen.Client.Finance.Model
             var settings = new JsonSerializerSettings();
             settings.Formatting = Formatting.Indented;
             settings.NullValueHandling = NullValueHandling.Ignore;
-            // StringEnumConverter writes the C# member name, for example "DoNotBill" or
-            // "Contract2Weeks", instead of the underlying number such as 1 or 0. Without it, the
-            // numeric values would be sent.
+            // StringEnumConverter writes the EnumMember value where set, for example "Do_Not_Bill"
+            // or "Contract 2 Weeks", otherwise the C# member name, instead of the underlying number
+            // such as 1 or 0. Without it, the numeric values would be sent.
             settings.Converters.Add(new StringEnumConverter());
             // DateTime values are written using the ApiClient.DateFormat pattern. This converter
             // only affects the DateTime properties of referenced objects here, since this class
