@@ -1,3 +1,4 @@
+using Newtonsoft.Json;
 using WelvoTo.VelriRen.Client.Common.Model;
 using WelvoTo.VelriRen.Client.Company.Api;
 using WelvoTo.VelriRen.Client.Company.Model;
@@ -48,6 +49,19 @@ namespace Tests
                 () => agreements.GetConfigurations(8, 1, 5),
                 null, null,
                 id => agreements.DeleteConfigurationById(8, id));
+        }
+
+        [Fact]
+        public void AgreementEnumsTravelAsTheirDocumentedValues()
+        {
+            var type = Ok(new AgreementTypesApi(Client).CreateType(new AgreementType {
+                ApplicationCycle = AgreementType.ApplicationCycleEnum.Contract2Weeks,
+                BillTime = AgreementType.BillTimeEnum.DoNotBill }), 201);
+            Assert.Equal("Contract 2 Weeks", (string)type["applicationCycle"]);
+            Assert.Equal("Do_Not_Bill", (string)type["billTime"]);
+            var workType = new AgreementWorkTypesApi(Client).CreateWorktype(8, new AgreementWorkType { BillTime = AgreementWorkType.BillTimeEnum.NoCharge });
+            Assert.Equal("No_Charge", (string)Ok(workType, 201)["billTime"]);
+            Assert.Equal(AgreementWorkType.BillTimeEnum.NoCharge, JsonConvert.DeserializeObject<AgreementWorkType>(workType.Content).BillTime);
         }
     }
 }

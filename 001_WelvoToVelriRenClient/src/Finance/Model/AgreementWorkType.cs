@@ -1,5 +1,6 @@
 using System;
 using System.Net.Http;
+using System.Runtime.Serialization;
 using WelvoTo.VelriRen.Client.Common.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -76,16 +77,19 @@ namespace WelvoTo.VelriRen.Client.Finance.Model
             /// <summary>
             /// Enum DoNotBill for value: Do_Not_Bill
             /// </summary>
+            [EnumMember(Value = "Do_Not_Bill")]
             DoNotBill = 1,
 
             /// <summary>
             /// Enum NoCharge for value: No_Charge
             /// </summary>
+            [EnumMember(Value = "No_Charge")]
             NoCharge = 2,
 
             /// <summary>
             /// Enum NoDefault for value: No_Default
             /// </summary>
+            [EnumMember(Value = "No_Default")]
             NoDefault = 3
         }
 
@@ -203,8 +207,9 @@ namespace WelvoTo.VelriRen.Client.Finance.Model
         public string ToJson()
         {
             // Null properties are skipped, so unset limits such as HoursMax or HoursMin do not go
-            // out as 0. Both enum kinds and BillTime are written by member name, for example
-            // "NoCharge". EffectiveDate and EndingDate use the ApiClient.DateFormat pattern.
+            // out as 0. Both rate enum kinds are written by member name; BillTime is written by its
+            // documented value, for example "No_Charge". EffectiveDate and EndingDate use the
+            // ApiClient.DateFormat pattern.
             var settings = new JsonSerializerSettings();
             settings.Formatting = Formatting.Indented;
             settings.NullValueHandling = NullValueHandling.Ignore;
