@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -83,6 +84,19 @@ namespace Tests
             form.descriptionTextBox.Text = description;
             form.submitButton.PerformClick();
             return form;
+        }
+
+        [Fact]
+        public void ProgramStartsFromAnotherWorkingFolder()
+        {
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "JalsaTec.exe") + "\"")
+                { WorkingDirectory = Path.GetTempPath(), UseShellExecute = false, RedirectStandardError = true };
+            using (var program = Process.Start(start))
+            {
+                var ended = program.WaitForExit(5000);
+                if (!ended) program.Kill();
+                Assert.False(ended, program.StandardError.ReadToEnd());
+            }
         }
 
         [Fact]

@@ -28,9 +28,9 @@ namespace JalsaTec {
             menuItemCloseApp = new ToolStripMenuItem();
 
             notifyIcon.ContextMenuStrip = contextMenuStrip;
-            // The icon file is loaded by a relative path, so it resolves against the current
-            // working directory, not the executable folder.
-            notifyIcon.Icon = new Icon("TordelorII_ICON.ico");
+            // The icon file is loaded from the executable folder, not the current
+            // working directory.
+            notifyIcon.Icon = new Icon(System.IO.Path.Combine(Application.StartupPath, "TordelorII_ICON.ico"));
             
             notifyIcon.Text = "Tordelor Solutions II QuickBar";
             notifyIcon.Visible = true;
