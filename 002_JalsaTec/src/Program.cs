@@ -22,10 +22,10 @@ namespace JalsaTec {
             ContextMenuStrip contextMenuStrip = new ContextMenuStrip();
             ToolStripMenuItem menuItemScreenShot = new ToolStripMenuItem();
             ToolStripMenuItem menuItemRecordProblem = new ToolStripMenuItem();
-            ToolStripMenuItem menuItemCloseApp;
+            ToolStripMenuItem menuItemOpenTicket;
             ToolStripMenuItem menuItemComputerInfo = new ToolStripMenuItem();
             ToolStripSeparator menuItemSeparator1 = new ToolStripSeparator();
-            menuItemCloseApp = new ToolStripMenuItem();
+            menuItemOpenTicket = new ToolStripMenuItem();
 
             notifyIcon.ContextMenuStrip = contextMenuStrip;
             // The icon file is loaded from the executable folder, not the current
@@ -36,7 +36,7 @@ namespace JalsaTec {
             notifyIcon.Visible = true;
             // A double-click on the tray icon opens a new ticket form, the same as the Open Ticket
             // menu item.
-            notifyIcon.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(NotifyIcon_Click);
+            notifyIcon.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(NotifyIcon_DoubleClick);
 
           // 
             // contextMenuStrip1
@@ -47,7 +47,7 @@ namespace JalsaTec {
             menuItemRecordProblem,
             menuItemComputerInfo,
             menuItemSeparator1,
-            menuItemCloseApp});
+            menuItemOpenTicket});
             contextMenuStrip.Name = "contextMenuStrip1";
             contextMenuStrip.Size = new System.Drawing.Size(215, 100);
             // 
@@ -78,12 +78,12 @@ namespace JalsaTec {
             menuItemSeparator1.Name = "toolStripSeparator1";
             menuItemSeparator1.Size = new System.Drawing.Size(211, 6);
             // 
-            // menuItemCloseApp
+            // menuItemOpenTicket
             // 
-            menuItemCloseApp.Name = "OpenTicketMenuItem";
-            menuItemCloseApp.Size = new System.Drawing.Size(214, 30);
-            menuItemCloseApp.Text = "Open Ticket";
-            menuItemCloseApp.Click += new EventHandler(OpenTicketMenuItem_Click);
+            menuItemOpenTicket.Name = "OpenTicketMenuItem";
+            menuItemOpenTicket.Size = new System.Drawing.Size(214, 30);
+            menuItemOpenTicket.Text = "Open Ticket";
+            menuItemOpenTicket.Click += new EventHandler(OpenTicketMenuItem_Click);
 
 
             // Runs the message loop with no main form, so Main blocks here until Application.Exit
@@ -98,11 +98,11 @@ namespace JalsaTec {
         private static void UpdateConfigFile() {
         }
 
-        private static void NotifyIcon_Click(object sender, EventArgs e) {
+        private static void NotifyIcon_DoubleClick(object sender, EventArgs e) {
             // Each double-click creates a separate form, so repeated clicks open several ticket
             // windows.
-            OpenTicket psr = new OpenTicket();
-            psr.Show();
+            OpenTicket openTicket = new OpenTicket();
+            openTicket.Show();
         }
 
         private static void ScreenShotMenuItem_Click(object sender, EventArgs e) {
@@ -129,8 +129,8 @@ namespace JalsaTec {
         }
 
         private static void OpenTicketMenuItem_Click(object sender, EventArgs e) {
-          OpenTicket psr = new OpenTicket();
-          psr.Show();
+          OpenTicket openTicket = new OpenTicket();
+          openTicket.Show();
         }
 
         private static void ComputerInfoMenuItem_Click(object sender, EventArgs e) {
