@@ -84,23 +84,14 @@ namespace JalsaTec
         //Gets the machine name
         public string getName()
         {
-            string machineName;
-
-            machineName = Environment.MachineName;
-
-            return machineName;
+            return Environment.MachineName;
 
         }
 
         //Gets the username
         public string getUsername()
         {
-            string username;
-
-            username = Environment.UserName;
-
-
-            return username;
+            return Environment.UserName;
         }
 
         //Gets the serial number for the machine
@@ -279,7 +270,6 @@ namespace JalsaTec
             bool IntType = false;
 
             var IPv4 = string.Empty;
-            var IPv6 = string.Empty;
             string gatewayIP = string.Empty;
 
             try
@@ -292,15 +282,12 @@ namespace JalsaTec
 
                         if (ni.NetworkInterfaceType == NetworkInterfaceType.Ethernet)
                         {
-                            var macAddresss = ni.GetPhysicalAddress().ToString();
-
                             IntType = true;
                         }
 
 
                         else if (ni.NetworkInterfaceType == NetworkInterfaceType.Wireless80211)
                         {
-                            var macAddresss = ni.GetPhysicalAddress().ToString();
                             IntType = true;
                         }
 
@@ -362,7 +349,6 @@ namespace JalsaTec
             var IPv4 = string.Empty;
             string gatewayIP = string.Empty;
             string macAddresss = string.Empty;
-            var IPv6 = string.Empty;
 
 
             try
@@ -440,9 +426,6 @@ namespace JalsaTec
             bool IntType = false;
 
             var IPv4 = string.Empty;
-            string gatewayIP = string.Empty;
-            string macAddresss = string.Empty;
-            var IPv6 = string.Empty;
 
             try
             {
@@ -454,15 +437,12 @@ namespace JalsaTec
 
                         if (ni.NetworkInterfaceType == NetworkInterfaceType.Ethernet)
                         {
-                            var t = ni.GetPhysicalAddress().ToString();
-
                             IntType = true;
                         }
 
 
                         else if (ni.NetworkInterfaceType == NetworkInterfaceType.Wireless80211)
                         {
-                            var t2 = ni.GetPhysicalAddress().ToString();
                             IntType = true;
                         }
 
