@@ -267,7 +267,7 @@ namespace JalsaTec
         public string getGateway()
         {
 
-            bool IntType = false;
+            bool isEthernetOrWireless = false;
 
             var IPv4 = string.Empty;
             string gatewayIP = string.Empty;
@@ -282,21 +282,21 @@ namespace JalsaTec
 
                         if (ni.NetworkInterfaceType == NetworkInterfaceType.Ethernet)
                         {
-                            IntType = true;
+                            isEthernetOrWireless = true;
                         }
 
 
                         else if (ni.NetworkInterfaceType == NetworkInterfaceType.Wireless80211)
                         {
-                            IntType = true;
+                            isEthernetOrWireless = true;
                         }
 
                         else
                         {
-                            IntType = false;
+                            isEthernetOrWireless = false;
                         }
 
-                        if (IntType)
+                        if (isEthernetOrWireless)
                         {
                             IPInterfaceProperties nip = ni.GetIPProperties();
                             foreach (UnicastIPAddressInformation ip in nip.UnicastAddresses)
@@ -344,11 +344,11 @@ namespace JalsaTec
         public string getMAC()
         {
 
-            bool IntType = false;
+            bool isEthernetOrWireless = false;
 
             var IPv4 = string.Empty;
             string gatewayIP = string.Empty;
-            string macAddresss = string.Empty;
+            string macAddress = string.Empty;
 
 
             try
@@ -364,24 +364,24 @@ namespace JalsaTec
                             // Each qualifying adapter overwrites this value, so the MAC of the
                             // last Up Ethernet or Wi-Fi adapter is returned.
                             // PhysicalAddress.ToString gives the hex digits with no separators.
-                            macAddresss = ni.GetPhysicalAddress().ToString();
+                            macAddress = ni.GetPhysicalAddress().ToString();
 
-                            IntType = true;
+                            isEthernetOrWireless = true;
                         }
 
 
                         else if (ni.NetworkInterfaceType == NetworkInterfaceType.Wireless80211)
                         {
-                            macAddresss = ni.GetPhysicalAddress().ToString();
-                            IntType = true;
+                            macAddress = ni.GetPhysicalAddress().ToString();
+                            isEthernetOrWireless = true;
                         }
 
                         else
                         {
-                            IntType = false;
+                            isEthernetOrWireless = false;
                         }
 
-                        if (IntType)
+                        if (isEthernetOrWireless)
                         {
                             IPInterfaceProperties nip = ni.GetIPProperties();
                             foreach (UnicastIPAddressInformation ip in nip.UnicastAddresses)
@@ -415,7 +415,7 @@ namespace JalsaTec
             {
 
             }
-            return macAddresss;
+            return macAddress;
         }
 
         //Gets the ipv4 IP address
@@ -423,7 +423,7 @@ namespace JalsaTec
         {
 
 
-            bool IntType = false;
+            bool isEthernetOrWireless = false;
 
             var IPv4 = string.Empty;
 
@@ -437,21 +437,21 @@ namespace JalsaTec
 
                         if (ni.NetworkInterfaceType == NetworkInterfaceType.Ethernet)
                         {
-                            IntType = true;
+                            isEthernetOrWireless = true;
                         }
 
 
                         else if (ni.NetworkInterfaceType == NetworkInterfaceType.Wireless80211)
                         {
-                            IntType = true;
+                            isEthernetOrWireless = true;
                         }
 
                         else
                         {
-                            IntType = false;
+                            isEthernetOrWireless = false;
                         }
 
-                        if (IntType)
+                        if (isEthernetOrWireless)
                         {
                             IPInterfaceProperties nip = ni.GetIPProperties();
                             foreach (UnicastIPAddressInformation ip in nip.UnicastAddresses)
@@ -603,7 +603,7 @@ namespace JalsaTec
         public string GetLocalIPAddress()
         {
             StringBuilder sb = new StringBuilder();
-            bool IntType = false;
+            bool isEthernetOrWireless = false;
             sb.AppendLine("Network Interfaces");
             // This method has no try/catch. An exception here goes up to getComputerInfo, whose
             // catch replaces the rest of the report with the error line.
@@ -617,7 +617,7 @@ namespace JalsaTec
                         sb.AppendLine(ni.Name);
                         sb.AppendLine("\tType: Ethernet");
                         sb.AppendLine("\tMAC: " + ni.GetPhysicalAddress().ToString());
-                        IntType = true;
+                        isEthernetOrWireless = true;
                     }
 
                     else if (ni.NetworkInterfaceType == NetworkInterfaceType.Wireless80211)
@@ -628,17 +628,17 @@ namespace JalsaTec
                         sb.AppendLine(ni.Description);
                         sb.AppendLine("\tType: Wireless");
                         sb.AppendLine("\tMAC: " + ni.GetPhysicalAddress().ToString());
-                        IntType = true;
+                        isEthernetOrWireless = true;
                     }
 
                     else
                     {
-                        IntType = false;
+                        isEthernetOrWireless = false;
                     }
 
 
 
-                    if (IntType)
+                    if (isEthernetOrWireless)
                     {
                         IPInterfaceProperties nip = ni.GetIPProperties();
                         foreach (UnicastIPAddressInformation ip in nip.UnicastAddresses)
