@@ -14,6 +14,12 @@ namespace Tests
         public void CompanyTypeQuestionGoesThroughItsRecordJob()
         {
             var questions = new ConfigurationTypeQuestionsApi(Client);
+            var address = questions.CreateQuestion(4, new ConfigurationTypeQuestion { Question = "Address?",
+                FieldType = ConfigurationTypeQuestion.FieldTypeEnum.IPAddress, EntryType = ConfigurationTypeQuestion.EntryTypeEnum.EntryField });
+            Assert.Equal("ip_address", (string)Ok(address, 201)["fieldType"]);
+            Assert.Equal("entry_field", (string)Ok(address, 201)["entryType"]);
+            Assert.Equal(ConfigurationTypeQuestion.EntryTypeEnum.EntryField, JsonConvert.DeserializeObject<ConfigurationTypeQuestion>(address.Content).EntryType);
+            Assert.Equal(ConfigurationQuestion.FieldTypeEnum.IPAddress, JsonConvert.DeserializeObject<ConfigurationQuestion>(address.Content).FieldType);
             RecordJob("question",
                 () => questions.CreateQuestion(4, new ConfigurationTypeQuestion { Question = "Serial number?" }),
                 id => questions.GetQuestionById(4, id),

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
@@ -63,8 +64,8 @@ namespace WelvoTo.VelriRen.Client.Company.Model {
                 Formatting = Formatting.Indented,
                 NullValueHandling = NullValueHandling.Ignore,
             };
-            // FieldType is written as its C# member name, e.g. IPAddress or TextArea, exactly as
-            // spelled in FieldTypeEnum. Renaming a member changes the text sent.
+            // FieldType is written as its EnumMember value, e.g. ip_address or text_area, so
+            // renaming a member of FieldTypeEnum leaves the text sent unchanged.
             settings.Converters.Add (new StringEnumConverter ());
             // This class has no DateTime property, so this converter changes nothing in its
             // output.
@@ -82,46 +83,57 @@ namespace WelvoTo.VelriRen.Client.Company.Model {
             /// <summary>
             /// Enum TextEnum for text
             /// </summary>
+            [EnumMember(Value = "text")]
             Text,
             /// <summary>
             /// Enum ButtonEnum for button
             /// </summary>
+            [EnumMember(Value = "button")]
             Button,
             /// <summary>
             /// Enum CurrencyEnum for currency
             /// </summary>
+            [EnumMember(Value = "currency")]
             Currency,
             /// <summary>
             /// Enum DateEnum for date
             /// </summary>
+            [EnumMember(Value = "date")]
             Date,
             /// <summary>
             /// Enum HyperlinkEnum for hyperlink
             /// </summary>
+            [EnumMember(Value = "hyperlink")]
             Hyperlink,
             /// <summary>
             /// Enum IPAddressEnum for ip_address
             /// </summary>
+            [EnumMember(Value = "ip_address")]
             IPAddress,
             /// <summary>
             /// Enum CheckboxEnum for checkbox
             /// </summary>
+            [EnumMember(Value = "checkbox")]
             Checkbox,
             /// <summary>
             /// Enum NumberEnum for number
             /// </summary>
+            [EnumMember(Value = "number")]
             Number,
             /// <summary>
             /// Enum PercentEnum for percent
             /// </summary>
+            [EnumMember(Value = "percent")]
             Percent,
             /// <summary>
             /// Enum TextAreaEnum for text_area
             /// </summary>
+            [EnumMember(Value = "text_area")]
             TextArea,
             /// <summary>
             /// Enum PasswordEnum for password
             /// </summary>
+            [EnumMember(Value = "password")]
             Password        }
    
     }

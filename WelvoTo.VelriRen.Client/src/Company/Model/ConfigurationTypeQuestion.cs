@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using WelvoTo.VelriRen.Client.Common.Model;
@@ -86,8 +87,8 @@ namespace WelvoTo.VelriRen.Client.Company.Model {
                 Formatting = Formatting.Indented,
                 NullValueHandling = NullValueHandling.Ignore,
             };
-            // FieldType and EntryType go out as member names such as EntryField or TextArea, not
-            // as numbers. Renaming a member changes the text, while reordering members does not.
+            // FieldType and EntryType go out as their EnumMember values such as entry_field or
+            // text_area, not as numbers, so neither renaming nor reordering members changes the text.
             settings.Converters.Add (new StringEnumConverter ());
             // There is no DateTime property here, so this converter leaves the output unchanged
             // unless Info holds dates.
@@ -105,46 +106,57 @@ namespace WelvoTo.VelriRen.Client.Company.Model {
             /// <summary>
             /// Enum TextEnum for text
             /// </summary>
+            [EnumMember(Value = "text")]
             Text,
             /// <summary>
             /// Enum ButtonEnum for button
             /// </summary>
+            [EnumMember(Value = "button")]
             Button,
             /// <summary>
             /// Enum CurrencyEnum for currency
             /// </summary>
+            [EnumMember(Value = "currency")]
             Currency,
             /// <summary>
             /// Enum DateEnum for date
             /// </summary>
+            [EnumMember(Value = "date")]
             Date,
             /// <summary>
             /// Enum HyperlinkEnum for hyperlink
             /// </summary>
+            [EnumMember(Value = "hyperlink")]
             Hyperlink,
             /// <summary>
             /// Enum IPAddressEnum for ip_address
             /// </summary>
+            [EnumMember(Value = "ip_address")]
             IPAddress,
             /// <summary>
             /// Enum CheckboxEnum for checkbox
             /// </summary>
+            [EnumMember(Value = "checkbox")]
             Checkbox,
             /// <summary>
             /// Enum NumberEnum for number
             /// </summary>
+            [EnumMember(Value = "number")]
             Number,
             /// <summary>
             /// Enum PercentEnum for percent
             /// </summary>
+            [EnumMember(Value = "percent")]
             Percent,
             /// <summary>
             /// Enum TextAreaEnum for text_area
             /// </summary>
+            [EnumMember(Value = "text_area")]
             TextArea,
             /// <summary>
             /// Enum PasswordEnum for password
             /// </summary>
+            [EnumMember(Value = "password")]
             Password        }
 
         /// <summary>
@@ -154,14 +166,17 @@ namespace WelvoTo.VelriRen.Client.Company.Model {
             /// <summary>
             /// Enum EntryFieldEnum for entry_field
             /// </summary>
+            [EnumMember(Value = "entry_field")]
             EntryField,
             /// <summary>
             /// Enum ListEnum for list
             /// </summary>
+            [EnumMember(Value = "list")]
             List,
             /// <summary>
             /// Enum OptionEnum for option
             /// </summary>
+            [EnumMember(Value = "option")]
             Option        }
    
     }
