@@ -16,8 +16,9 @@ namespace Tests
             var questions = new ConfigurationTypeQuestionsApi(Client);
             var address = questions.CreateQuestion(4, new ConfigurationTypeQuestion { Question = "Address?",
                 FieldType = ConfigurationTypeQuestion.FieldTypeEnum.IPAddress, EntryType = ConfigurationTypeQuestion.EntryTypeEnum.EntryField });
-            Assert.Equal("ip_address", (string)Ok(address, 201)["fieldType"]);
-            Assert.Equal("entry_field", (string)Ok(address, 201)["entryType"]);
+            var stored = Ok(address, 201);
+            Assert.Equal("ip_address", (string)stored["fieldType"]);
+            Assert.Equal("entry_field", (string)stored["entryType"]);
             Assert.Equal(ConfigurationTypeQuestion.EntryTypeEnum.EntryField, JsonConvert.DeserializeObject<ConfigurationTypeQuestion>(address.Content).EntryType);
             Assert.Equal(ConfigurationQuestion.FieldTypeEnum.IPAddress, JsonConvert.DeserializeObject<ConfigurationQuestion>(address.Content).FieldType);
             RecordJob("question",
